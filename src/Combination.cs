@@ -1,0 +1,6 @@
+/// <summary>
+/// What a funcPoint hands on.
+/// </summary>
+public class Combination
+{
+}
