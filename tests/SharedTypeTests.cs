@@ -3,7 +3,7 @@ using Xunit;
 
 namespace ALRIVAN
 {
-    public class JobTests
+    public class SharedTypeTests
     {
         [Fact]
         public void UIFuncHandsOnTypeAndParent()
